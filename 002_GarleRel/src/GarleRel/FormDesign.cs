@@ -1,3 +1,4 @@
+using CsvTransform.Abstractions.Services;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -8,7 +9,7 @@ namespace GarleRel
 	/// Fixed-size dialog with three side-by-side panels: sign-in and list setup, sender permissions
 	/// with contact and bounce removal, and single-contact editing.
 	/// </summary>
-	public class FormDesign : Form
+	public class Form1 : Form
 	{
 		private Panel grpPanal1;
 		private CheckBox checkBoxNewTypeDL;
@@ -98,9 +99,20 @@ namespace GarleRel
 
 		private System.ComponentModel.IContainer components = null;
 
-		public FormDesign()
+		private readonly ICsvTransformerService transformerService;
+
+		public Form1()
 		{
 			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Lays out the form as the parameterless constructor does and keeps the CSV service.
+		/// </summary>
+		public Form1(ICsvTransformerService transformerService)
+			: this()
+		{
+			this.transformerService = transformerService;
 		}
 
 		protected override void Dispose(bool disposing)
