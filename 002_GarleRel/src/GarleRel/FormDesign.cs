@@ -269,7 +269,7 @@ namespace GarleRel
 			// label8
 			//
 			label8.AutoSize = true;
-			label8.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (System.Byte)(0));
+			label8.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			label8.ForeColor = System.Drawing.Color.White;
 			label8.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
 			label8.Location = new System.Drawing.Point(13, 465);
@@ -439,7 +439,7 @@ namespace GarleRel
 			txtImportNewListPath.AllowDrop = true;
 			txtImportNewListPath.BackColor = System.Drawing.SystemColors.Window;
 			txtImportNewListPath.Cursor = System.Windows.Forms.Cursors.Hand;
-			txtImportNewListPath.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (System.Byte)(0));
+			txtImportNewListPath.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			txtImportNewListPath.Location = new System.Drawing.Point(6, 12);
 			txtImportNewListPath.Multiline = true;
 			txtImportNewListPath.Name = "txtImportNewListPath";
@@ -453,7 +453,7 @@ namespace GarleRel
 			// checkBoxEmailAddress
 			//
 			checkBoxEmailAddress.AutoSize = true;
-			checkBoxEmailAddress.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (System.Byte)(0));
+			checkBoxEmailAddress.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			checkBoxEmailAddress.Location = new System.Drawing.Point(208, 162);
 			checkBoxEmailAddress.Name = "checkBoxEmailAddress";
 			checkBoxEmailAddress.Size = new System.Drawing.Size(50, 19);
@@ -464,7 +464,7 @@ namespace GarleRel
 			// checkBoxPassword
 			//
 			checkBoxPassword.AutoSize = true;
-			checkBoxPassword.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (System.Byte)(0));
+			checkBoxPassword.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			checkBoxPassword.Location = new System.Drawing.Point(208, 193);
 			checkBoxPassword.Name = "checkBoxPassword";
 			checkBoxPassword.Size = new System.Drawing.Size(50, 19);
@@ -559,7 +559,7 @@ namespace GarleRel
 			// label9
 			//
 			label9.AutoSize = true;
-			label9.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (System.Byte)(0));
+			label9.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			label9.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
 			label9.Location = new System.Drawing.Point(9, 49);
 			label9.Name = "label9";
@@ -572,7 +572,7 @@ namespace GarleRel
 			checkBoxGrantNo.AutoSize = true;
 			checkBoxGrantNo.Checked = true;
 			checkBoxGrantNo.CheckState = System.Windows.Forms.CheckState.Checked;
-			checkBoxGrantNo.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (System.Byte)(0));
+			checkBoxGrantNo.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			checkBoxGrantNo.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
 			checkBoxGrantNo.Location = new System.Drawing.Point(143, 18);
 			checkBoxGrantNo.Name = "checkBoxGrantNo";
@@ -594,7 +594,7 @@ namespace GarleRel
 			// checkBoxGrantPermission
 			//
 			checkBoxGrantPermission.AutoSize = true;
-			checkBoxGrantPermission.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (System.Byte)(0));
+			checkBoxGrantPermission.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			checkBoxGrantPermission.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
 			checkBoxGrantPermission.Location = new System.Drawing.Point(192, 18);
 			checkBoxGrantPermission.Name = "checkBoxGrantPermission";
@@ -606,7 +606,7 @@ namespace GarleRel
 			// checkBoxRemovePermission
 			//
 			checkBoxRemovePermission.AutoSize = true;
-			checkBoxRemovePermission.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (System.Byte)(0));
+			checkBoxRemovePermission.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			checkBoxRemovePermission.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
 			checkBoxRemovePermission.Location = new System.Drawing.Point(153, 49);
 			checkBoxRemovePermission.Name = "checkBoxRemovePermission";
@@ -618,7 +618,7 @@ namespace GarleRel
 			// checkBoxAddPermission
 			//
 			checkBoxAddPermission.AutoSize = true;
-			checkBoxAddPermission.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (System.Byte)(0));
+			checkBoxAddPermission.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			checkBoxAddPermission.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
 			checkBoxAddPermission.Location = new System.Drawing.Point(86, 49);
 			checkBoxAddPermission.Name = "checkBoxAddPermission";
@@ -969,7 +969,7 @@ namespace GarleRel
 			// label5
 			//
 			label5.AutoSize = true;
-			label5.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (System.Byte)(0));
+			label5.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			label5.ForeColor = System.Drawing.Color.White;
 			label5.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
 			label5.Location = new System.Drawing.Point(3, 16);
