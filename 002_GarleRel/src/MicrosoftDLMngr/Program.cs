@@ -123,11 +123,11 @@ namespace MicrosoftDLMngr
             string[] Folders = new string[] {"tips-data", "tips-log", "tips-temp"};
             string FolderPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\";
 
-            foreach(string File in Folders)
+            foreach(string Folder in Folders)
             {
-                if (!System.IO.Directory.Exists(FolderPath + File))
+                if (!System.IO.Directory.Exists(FolderPath + Folder))
                 {
-                    System.IO.Directory.CreateDirectory(FolderPath + File);
+                    System.IO.Directory.CreateDirectory(FolderPath + Folder);
                 }
             }
         }
@@ -136,13 +136,12 @@ namespace MicrosoftDLMngr
         /// True when any process with a non-empty main window title contains processName; the match
         /// is case-sensitive and does not compare process names.
         /// </summary>
-        private static bool GetInstace(string processName)
+        private static bool GetInstance(string processName)
         {
             bool CheckInstance = false;
             List<Process> procList = Process.GetProcesses().Where(p => string.IsNullOrEmpty(p.MainWindowTitle) == false).ToList();
             foreach (var item in procList)
             {
-                int pid = item.Id;
                 string title = item.MainWindowTitle;
 
                 if (title.Contains(processName))
